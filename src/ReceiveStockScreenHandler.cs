@@ -1453,7 +1453,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
                 System.Exception wex = new System.Exception(ex.Message, ex);
                 throw wex;
             }
@@ -1467,7 +1467,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
                 System.Exception wex = new System.Exception(ex.Message, ex);
                 throw wex;
             }
@@ -1563,7 +1563,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
                 System.Exception wex = new System.Exception(ex.Message, ex);
                 throw wex;
             }
@@ -1577,7 +1577,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
                 System.Exception wex = new System.Exception(ex.Message, ex);
                 throw wex;
             }

@@ -1930,8 +1930,8 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : PreProcess1()",
-                                    "ILBO0011",
+                FillMessageObject("recvwstkent : PreProcess2()",
+                                    "ILBO0012",
                                     ex.Message);
                 throw (new System.Exception(ex.Message, ex));
             }
@@ -1944,8 +1944,8 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : PreProcess1()",
-                                    "ILBO0011",
+                FillMessageObject("recvwstkent : PreProcess2()",
+                                    "ILBO0012",
                                     ex.Message);
                 throw (new System.Exception(ex.Message, ex));
             }
@@ -2051,8 +2051,8 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : PreProcess1()",
-                                    "ILBO0011",
+                FillMessageObject("recvwstkent : PreProcess3()",
+                                    "ILBO0013",
                                     ex.Message);
                 throw (new System.Exception(ex.Message, ex));
             }
@@ -2065,8 +2065,8 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : PreProcess1()",
-                                    "ILBO0011",
+                FillMessageObject("recvwstkent : PreProcess3()",
+                                    "ILBO0013",
                                     ex.Message);
                 throw (new System.Exception(ex.Message, ex));
             }

@@ -1413,7 +1413,7 @@ namespace ScreenCallouts
 
         /// <summary>
         /// This runs after the service call of the second preprocessing step. It records a failure
-        /// with the label PreProcess1() and the code ILBO0011.
+        /// with the label PreProcess2() and the code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1423,7 +1423,7 @@ namespace ScreenCallouts
             }
             catch (Exception x)
             {
-                FillMessageObject("recvwstkmainref : PreProcess1()", "ILBO0011", x.Message); throw new Exception(x.Message,x);
+                FillMessageObject("recvwstkmainref : PreProcess2()", "ILBO0012", x.Message); throw new Exception(x.Message,x);
             }
 
         }
@@ -1435,7 +1435,7 @@ namespace ScreenCallouts
             }
             catch (Exception x)
             {
-                FillMessageObject("recvwstkmainref : PreProcess1()", "ILBO0011", x.Message); throw new Exception(x.Message,x);
+                FillMessageObject("recvwstkmainref : PreProcess2()", "ILBO0012", x.Message); throw new Exception(x.Message,x);
             }
 
         }
@@ -1523,7 +1523,7 @@ namespace ScreenCallouts
 
         /// <summary>
         /// This runs after the service call of the third preprocessing step. It records a failure
-        /// with the label PreProcess1() and the code ILBO0011.
+        /// with the label PreProcess3() and the code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1533,7 +1533,7 @@ namespace ScreenCallouts
             }
             catch (Exception x)
             {
-                FillMessageObject("recvwstkmainref : PreProcess1()", "ILBO0011", x.Message); throw new Exception(x.Message,x);
+                FillMessageObject("recvwstkmainref : PreProcess3()", "ILBO0013", x.Message); throw new Exception(x.Message,x);
             }
 
         }
@@ -1545,7 +1545,7 @@ namespace ScreenCallouts
             }
             catch (Exception x)
             {
-                FillMessageObject("recvwstkmainref : PreProcess1()", "ILBO0011", x.Message); throw new Exception(x.Message,x);
+                FillMessageObject("recvwstkmainref : PreProcess3()", "ILBO0013", x.Message); throw new Exception(x.Message,x);
             }
 
         }

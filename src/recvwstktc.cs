@@ -1368,7 +1368,7 @@ namespace ScreenCallouts
 			}
 			catch (Exception e)
 			{
-				this.FillMessageObject("recvwstktc : PreProcess1()", "ILBO0011", e.Message);
+				this.FillMessageObject("recvwstktc : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1380,7 +1380,7 @@ namespace ScreenCallouts
 			}
 			catch (Exception e)
 			{
-				this.FillMessageObject("recvwstktc : PreProcess1()", "ILBO0011", e.Message);
+				this.FillMessageObject("recvwstktc : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1476,7 +1476,7 @@ namespace ScreenCallouts
 			}
 			catch (Exception e)
 			{
-				this.FillMessageObject("recvwstktc : PreProcess1()", "ILBO0011", e.Message);
+				this.FillMessageObject("recvwstktc : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1488,7 +1488,7 @@ namespace ScreenCallouts
 			}
 			catch (Exception e)
 			{
-				this.FillMessageObject("recvwstktc : PreProcess1()", "ILBO0011", e.Message);
+				this.FillMessageObject("recvwstktc : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
