@@ -32,8 +32,7 @@ namespace ScreenCallouts
                 // The exception is wrapped in a new one with the same message and the original as
                 // InnerException. The original's type and stack trace are reached through
                 // InnerException, not the outer exception.
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -47,8 +46,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -61,8 +59,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
 
         }
@@ -79,8 +76,7 @@ namespace ScreenCallouts
                 // NullReferenceException propagates instead of the original one.
                 FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
 
 
@@ -97,8 +93,7 @@ namespace ScreenCallouts
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
 
 
@@ -123,8 +118,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -143,8 +137,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -158,8 +151,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -173,8 +165,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -188,8 +179,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -202,8 +192,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -218,8 +207,7 @@ namespace ScreenCallouts
                 // recorded when nodeScreenInfo is non-null.
                 FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -232,8 +220,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -249,8 +236,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
 
 
@@ -268,8 +254,7 @@ namespace ScreenCallouts
                 // other value into its ToString() text.
                 FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -285,8 +270,7 @@ namespace ScreenCallouts
             {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -302,8 +286,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -316,8 +299,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -330,8 +312,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -343,8 +324,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -356,8 +336,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -369,8 +348,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -382,8 +360,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -396,8 +373,7 @@ namespace ScreenCallouts
             }
             catch (Exception ex)
             {
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -409,8 +385,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -422,8 +397,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -435,8 +409,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -448,8 +421,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -461,8 +433,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -474,8 +445,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : InitializeControls()", "ILBO0001", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -487,8 +457,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -500,8 +469,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -513,8 +481,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -526,8 +493,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -539,8 +505,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -552,8 +517,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ResetControls()", "ILBO0002", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
 
             }
         }
@@ -566,8 +530,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -579,8 +542,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -592,8 +554,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -606,8 +567,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -619,8 +579,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -633,8 +592,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -646,8 +604,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -659,8 +616,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : AddViewInfo()", "ILBO0003", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -673,8 +629,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -687,8 +642,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -701,8 +655,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -716,8 +669,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -730,8 +682,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -744,8 +695,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -759,9 +709,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -774,9 +722,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -790,8 +736,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -804,8 +749,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -819,8 +763,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -834,8 +777,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -848,8 +790,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -862,8 +803,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -877,8 +817,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -892,8 +831,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -907,8 +845,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -921,8 +858,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -935,8 +871,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -949,8 +884,7 @@ namespace ScreenCallouts
             {
 
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -963,8 +897,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -976,8 +909,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -995,8 +927,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1008,8 +939,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             } 
         }
 
@@ -1027,8 +957,7 @@ namespace ScreenCallouts
                 FillMessageObject("recvwstkzb : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1043,8 +972,7 @@ namespace ScreenCallouts
 
                 FillMessageObject("recvwstkzb : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1241,8 +1169,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1254,8 +1181,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1266,8 +1192,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1278,8 +1203,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1291,8 +1215,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1304,8 +1227,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1317,8 +1239,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1330,8 +1251,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1344,8 +1264,6 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
-                // Rethrows without the intermediate variable and behaves the same as the wex
-                // pattern used elsewhere.
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1372,8 +1290,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1386,8 +1303,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1400,8 +1316,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1414,8 +1329,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess1()", "ILBO0011", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1454,8 +1368,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1468,8 +1381,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1482,8 +1394,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1496,8 +1407,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1510,8 +1420,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1524,8 +1433,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess2()", "ILBO0012", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1564,8 +1472,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1578,8 +1485,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1592,8 +1498,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1606,8 +1511,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1620,8 +1524,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1634,8 +1537,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : PreProcess3()", "ILBO0013", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1650,8 +1552,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1664,8 +1565,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1678,8 +1578,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1692,8 +1591,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1706,8 +1604,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1720,8 +1617,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1733,8 +1629,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1746,8 +1641,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1759,8 +1653,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1772,8 +1665,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1785,8 +1677,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1798,8 +1689,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1811,8 +1701,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1824,8 +1713,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1837,8 +1725,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1850,8 +1737,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1863,8 +1749,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1876,8 +1761,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1893,8 +1777,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1906,8 +1789,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1919,8 +1801,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1933,8 +1814,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1947,8 +1827,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1961,8 +1840,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
@@ -1980,8 +1858,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -1995,8 +1872,7 @@ namespace ScreenCallouts
             catch (System.Exception ex)
             {
                 FillMessageObject("recvwstkzb : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
-                System.Exception wex = new System.Exception(ex.Message, ex);
-                throw wex;
+                throw new System.Exception(ex.Message, ex);
             }
         }
 
@@ -2012,8 +1888,7 @@ namespace ScreenCallouts
             catch (System.Exception ex2)
             {
                 FillMessageObject("recvwstkzb : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex2.Message);
-                System.Exception wex = new System.Exception(ex2.Message, ex2);
-                throw wex;
+                throw new System.Exception(ex2.Message, ex2);
             }
         }
 
