@@ -25,11 +25,11 @@ namespace ScreenCallouts
     /// </summary>
     public class recvwstkent : IILBO, IContext,IIlboCallOut
     {
-        #region IIlboCallOut Members
+        #region IILBO and IContext Members
 
         /// <summary>
-        /// IIlboCallOut members tag their messages "ep_ui_prf :", while the IContext hooks further
-        /// down use "recvwstkent :". Returns null.
+        /// IILBO and IContext members tag their messages "ep_ui_prf :", while the IIlboCallOut
+        /// hooks further down use "recvwstkent :". Returns null.
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
@@ -339,7 +339,7 @@ namespace ScreenCallouts
             }
         }
         #endregion
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Constructor hooks rethrow without calling FillMessageObject. A failure in them reaches
