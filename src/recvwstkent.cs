@@ -316,7 +316,7 @@ namespace ScreenCallouts
                 // context name "ou" with a null value gives the label ep_ui_prf :
                 // SetContextValue(sContextName = "ou", sContextValue = ). A non-string value shows
                 // through its ToString text.
-                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName +
                                                                 "\", sContextValue = " + sContextValue +
                                                                 ")",
                                     "ILBO0015",
@@ -2243,7 +2243,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + sContextName +
                                                                 "\", sContextValue = " + sContextValue +
                                                                 ")",
                                     "ILBO0015",
@@ -2260,7 +2260,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + sContextName +
                                                                 "\", sContextValue = " + sContextValue +
                                                                 ")",
                                     "ILBO0015",
@@ -2280,7 +2280,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + sContextName +
                                                                "\", sContextValue = " + sContextValue +
                                                                ")",
                                    "ILBO0015",
@@ -2318,7 +2318,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ext)
             {
-                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + sContextName +
                                                                 "\", sContextValue = " + sContextValue +
                                                                 ")",
                                     "ILBO0015",
@@ -2336,7 +2336,7 @@ namespace ScreenCallouts
             }
             catch (System.Exception ext)
             {
-                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + (string)sContextName +
+                FillMessageObject("recvwstkent : SetContextValue(sContextName = \"" + sContextName +
                                                                 "\", sContextValue = " + sContextValue +
                                                                 ")",
                                     "ILBO0015",
