@@ -1274,7 +1274,7 @@ namespace ScreenCallouts
 
         }
         /// <summary>
-        /// These overloads differ from the IIlboCallOut GetVariable(string) by the ref name and the
+        /// These overloads differ from the IILBO GetVariable(string) by the ref name and the
         /// context items parameter. Both return null.
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,
